@@ -8,7 +8,7 @@ namespace PrismEvent.Publisher
 {
 	/// <summary>
 	/// Interaction logic for PublisherView.xaml
-		/// </summary>
+	/// </summary>
 	public partial class PublisherView : UserControl
 	{
 		private IEventAggregator eventAggregator;
